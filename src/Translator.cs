@@ -50,11 +50,11 @@ namespace BLL
         {
             TranslationResult result = null;
 
-            // Guarantees a trailing backslash so folder and file names can be joined. An empty
-            // FileDirectory makes Substring throw.
-            if (!args.FileDirectory.Substring(args.FileDirectory.Length - 1, 1).Equals(@"\"))
+            // Guarantees a trailing directory separator so folder and file names can be joined. An
+            // empty FileDirectory makes Substring throw.
+            if (!args.FileDirectory.Substring(args.FileDirectory.Length - 1, 1).Equals(Path.DirectorySeparatorChar.ToString()))
             {
-                args.FileDirectory += @"\";
+                args.FileDirectory += Path.DirectorySeparatorChar;
             }
 
             result = ResizeImages(args);
@@ -168,11 +168,11 @@ namespace BLL
                                 // Renamed copies carry the final size, e.g. "photo_150x113.png";
                                 // without renaming, source files that differ only by extension
                                 // save to the same name and overwrite each other.
-                                saveName = destDir + @"\" + currentImage.FileNameWithoutExtension + "_" + args.TargetWidth + "x" + args.TargetHeight + "." + args.ImageType;
+                                saveName = destDir + Path.DirectorySeparatorChar + currentImage.FileNameWithoutExtension + "_" + args.TargetWidth + "x" + args.TargetHeight + "." + args.ImageType;
                             }
                             else
                             {
-                                saveName = destDir + @"\" + currentImage.FileNameWithoutExtension + "." + args.ImageType;
+                                saveName = destDir + Path.DirectorySeparatorChar + currentImage.FileNameWithoutExtension + "." + args.ImageType;
                             }
                         
                             //write the image
