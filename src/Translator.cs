@@ -230,8 +230,7 @@ namespace BLL
                 x = Convert.ToDouble(args.TargetWidth);
                 x = x / aspect;
             }
-            // Convert.ToInt32 rounds halves to the nearest even number, so 112.5 becomes 112.
-            return Convert.ToInt32(x);
+            return Convert.ToInt32(Math.Round(x, MidpointRounding.AwayFromZero));
         }
 
         //saves out the image in the given type with a quality factor from 0-100 100 being best quality
