@@ -4,7 +4,8 @@ using System.Drawing.Imaging;
 namespace BLL
 {
     /// <summary>
-    /// ALLOVER has no branch in CalculateOffSets, so it places the watermark at 0,0.
+    /// ALLOVER repeats the watermark side by side from 0,0 until the thumbnail is covered; like
+    /// CENTERED, it ignores the offsets.
     /// </summary>
     public enum WatermarkPosition { TOPLEFT = 0, TOPRIGHT = 1, BOTTOMLEFT = 2, BOTTOMRIGHT = 3, CENTERED = 4, ALLOVER = 5 };
     public enum Axis {X, Y};
@@ -51,9 +52,6 @@ namespace BLL
                 int offX = CalculateOffSets(TargetWidth, TargetHeight, imgWatermark.Width, imgWatermark.Height, Axis.X);
                 int offY = CalculateOffSets(TargetWidth, TargetHeight, imgWatermark.Width, imgWatermark.Height, Axis.Y);
 
-                // The watermark is drawn at its own pixel size, unscaled, so it can reach past the
-                // edges of a small thumbnail.
-                Rectangle rc = new Rectangle(offX, offY, imgWatermark.Width, imgWatermark.Height);
                 // Identity matrix except the alpha row, which multiplies each pixel's alpha by
                 // transparency.
                 float[][] flMatrix = { new float[] {1, 0, 0, 0, 0},
@@ -67,8 +65,20 @@ namespace BLL
                 imageAttributes.SetColorMatrix(cMatrix, 
                                         ColorMatrixFlag.Default, 
                                         ColorAdjustType.Bitmap);   
-                
-                gr.DrawImage(imgWatermark,rc,0,0, imgWatermark.Width,imgWatermark.Height, GraphicsUnit.Pixel, imageAttributes);
+
+                // ALLOVER has no branch in CalculateOffSets, so its rows and columns start at 0,0; the
+                // other positions draw the watermark once.
+                bool allOver = position == WatermarkPosition.ALLOVER;
+                for (int y = offY; y == offY || (allOver && y < TargetHeight); y += imgWatermark.Height)
+                {
+                    for (int x = offX; x == offX || (allOver && x < TargetWidth); x += imgWatermark.Width)
+                    {
+                        // The watermark is drawn at its own pixel size, unscaled, so it can reach past the
+                        // edges of a small thumbnail.
+                        Rectangle rc = new Rectangle(x, y, imgWatermark.Width, imgWatermark.Height);
+                        gr.DrawImage(imgWatermark,rc,0,0, imgWatermark.Width,imgWatermark.Height, GraphicsUnit.Pixel, imageAttributes);
+                    }
+                }
             }
         }
 
