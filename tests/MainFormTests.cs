@@ -33,6 +33,11 @@ namespace Resizer.Tests
             return dir;
         }
 
+        internal static string[] FileNames(string dir)
+        {
+            return Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f).ToArray();
+        }
+
         private static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
@@ -54,7 +59,7 @@ namespace Resizer.Tests
                 Find<Button>(form, "btnResize").PerformClick();
 
                 string thumbs = Path.Combine(dir, "150x100 Thumbs");
-                Assert.Equal(new[] { "a.PNG", "b.PNG" }, Directory.GetFiles(thumbs).Select(Path.GetFileName).OrderBy(f => f));
+                Assert.Equal(new[] { "a.PNG", "b.PNG" }, FileNames(thumbs));
                 foreach (string file in Directory.GetFiles(thumbs))
                 {
                     using (Image img = Image.FromFile(file))

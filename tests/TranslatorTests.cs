@@ -21,11 +21,6 @@ namespace Resizer.Tests
             }
         }
 
-        private static string[] FileNames(string dir)
-        {
-            return Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f).ToArray();
-        }
-
         [Theory]
         [InlineData(AspectDimension.WIDTH, 150, 0, "a_150x113.PNG", 150, 113)]
         [InlineData(AspectDimension.HEIGHT, 0, 150, "a_200x150.PNG", 200, 150)]
@@ -55,7 +50,7 @@ namespace Resizer.Tests
             Assert.Equal(new[] { "notes.txt", "README" }, result.FilesIgnored.Cast<string>().OrderBy(f => f));
             Assert.Equal(3, steps.Reported.Count);
             Assert.Equal(100, steps.Reported.Sum(), 6);
-            Assert.Equal(new[] { "a.GIF" }, FileNames(Path.Combine(dir, "20x10 Thumbs")));
+            Assert.Equal(new[] { "a.GIF" }, MainFormTests.FileNames(Path.Combine(dir, "20x10 Thumbs")));
             Directory.Delete(dir, true);
         }
 
@@ -82,7 +77,7 @@ namespace Resizer.Tests
                 translator.SaveImage(Path.Combine(dir, "0.JPG"), bmp, "JPG", 0);
                 translator.SaveImage(Path.Combine(dir, "100.JPG"), bmp, "JPG", 100);
             }
-            Assert.Equal(new[] { "0.JPG", "100.JPG" }, FileNames(dir));
+            Assert.Equal(new[] { "0.JPG", "100.JPG" }, MainFormTests.FileNames(dir));
             Directory.Delete(dir, true);
         }
 
