@@ -124,63 +124,71 @@ namespace BLL
                         {
                             //load the image from the file
                             Image img = currentImage.FileImage;
+                            Bitmap thumbNail = null;
+                            Graphics grDest = null;
 
-                            //if we are using aspect ratio calc the new width or height
-                            if (args.AspectRatio)
+                            try
                             {
-                                if (args.Dimension == AspectDimension.HEIGHT)
+                                //if we are using aspect ratio calc the new width or height
+                                if (args.AspectRatio)
                                 {
-                                    // Writes back into args, so each image overwrites the value
-                                    // the previous one set; the fixed side stays as given.
-                                    args.TargetWidth = calculateOtherDimension(args, img.Width, img.Height);
+                                    if (args.Dimension == AspectDimension.HEIGHT)
+                                    {
+                                        // Writes back into args, so each image overwrites the value
+                                        // the previous one set; the fixed side stays as given.
+                                        args.TargetWidth = calculateOtherDimension(args, img.Width, img.Height);
+                                    }
+                                    else
+                                    {
+                                        args.TargetHeight = calculateOtherDimension(args, img.Width, img.Height);
+                                    }
+                                }
+                                //Setup the destination bitmap
+                                thumbNail = new Bitmap(img, args.TargetWidth, args.TargetHeight);
+                        
+                                //Set the DPI 
+                                thumbNail.SetResolution(img.HorizontalResolution, img.VerticalResolution);
+
+                                //get a graphics context since the drawing commands need one
+                                grDest = System.Drawing.Graphics.FromImage(thumbNail);
+                        
+                                //setup the graphics context for high quality output
+                                grDest.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
+                                grDest.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+                                grDest.InterpolationMode = InterpolationMode.High;
+
+                                //define the rectangle destination of the source
+                                Rectangle rc = new Rectangle(0, 0, args.TargetWidth, args.TargetHeight);
+                        
+                                //draw the source image to our destination context with the negotiated upper size
+                                grDest.DrawImage(img, rc, 0, 0, img.Width, img.Height, GraphicsUnit.Pixel);
+                        
+                                //see if we need to apply a watermark to these images
+                                Watermark.GetInstance().ApplyWatermark(grDest, args.TargetWidth, args.TargetHeight);
+
+                                //save out the image
+                                if (args.RenameFiles)
+                                {
+                                    // Renamed copies carry the final size, e.g. "photo_150x113.png";
+                                    // without renaming, source files that differ only by extension
+                                    // save to the same name and overwrite each other.
+                                    saveName = destDir + Path.DirectorySeparatorChar + currentImage.FileNameWithoutExtension + "_" + args.TargetWidth + "x" + args.TargetHeight + "." + args.ImageType;
                                 }
                                 else
                                 {
-                                    args.TargetHeight = calculateOtherDimension(args, img.Width, img.Height);
+                                    saveName = destDir + Path.DirectorySeparatorChar + currentImage.FileNameWithoutExtension + "." + args.ImageType;
                                 }
+                        
+                                //write the image
+                                SaveImage(saveName, thumbNail, args.ImageType, args.Quality);
                             }
-                            //Setup the destination bitmap
-                            Bitmap thumbNail = new Bitmap(img, args.TargetWidth, args.TargetHeight);
-                        
-                            //Set the DPI 
-                            thumbNail.SetResolution(img.HorizontalResolution, img.VerticalResolution);
-
-                            //get a graphics context since the drawing commands need one
-                            Graphics grDest = System.Drawing.Graphics.FromImage(thumbNail);
-                        
-                            //setup the graphics context for high quality output
-                            grDest.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
-                            grDest.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-                            grDest.InterpolationMode = InterpolationMode.High;
-
-                            //define the rectangle destination of the source
-                            Rectangle rc = new Rectangle(0, 0, args.TargetWidth, args.TargetHeight);
-                        
-                            //draw the source image to our destination context with the negotiated upper size
-                            grDest.DrawImage(img, rc, 0, 0, img.Width, img.Height, GraphicsUnit.Pixel);
-                        
-                            //see if we need to apply a watermark to these images
-                            Watermark.GetInstance().ApplyWatermark(grDest, args.TargetWidth, args.TargetHeight);
-
-                            //save out the image
-                            if (args.RenameFiles)
+                            finally
                             {
-                                // Renamed copies carry the final size, e.g. "photo_150x113.png";
-                                // without renaming, source files that differ only by extension
-                                // save to the same name and overwrite each other.
-                                saveName = destDir + Path.DirectorySeparatorChar + currentImage.FileNameWithoutExtension + "_" + args.TargetWidth + "x" + args.TargetHeight + "." + args.ImageType;
+                                //release resources
+                                if (grDest != null) grDest.Dispose();
+                                if (thumbNail != null) thumbNail.Dispose();
+                                img.Dispose();
                             }
-                            else
-                            {
-                                saveName = destDir + Path.DirectorySeparatorChar + currentImage.FileNameWithoutExtension + "." + args.ImageType;
-                            }
-                        
-                            //write the image
-                            SaveImage(saveName, thumbNail, args.ImageType, args.Quality);
-                        
-                            //release resources
-                            thumbNail.Dispose();
-                            img.Dispose();
                         }
                         else
                         {

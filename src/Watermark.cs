@@ -79,6 +79,7 @@ namespace BLL
                         gr.DrawImage(imgWatermark,rc,0,0, imgWatermark.Width,imgWatermark.Height, GraphicsUnit.Pixel, imageAttributes);
                     }
                 }
+                imageAttributes.Dispose();
             }
         }
 
