@@ -250,13 +250,12 @@ namespace BLL
             // Encoder parameter for image quality 
             EncoderParameter qualityParam = new EncoderParameter(Encoder.Quality, (long)quality);
             // image codec for the requested type
-            ImageCodecInfo jpegCodec = ImageCodec.GetInstance().GetEncoderInfo(imageType);
-            // Only the quality parameter is sent; the "jpegCodec" variable holds whatever encoder
-            // matches imageType.
+            ImageCodecInfo codec = ImageCodec.GetInstance().GetEncoderInfo(imageType);
+            // Only the quality parameter is sent
             EncoderParameters encoderParams = new EncoderParameters(1);
             encoderParams.Param[0] = qualityParam;
 
-            img.Save(path, jpegCodec, encoderParams);
+            img.Save(path, codec, encoderParams);
         }  
     }
 }
