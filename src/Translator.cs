@@ -48,8 +48,6 @@ namespace BLL
 
         public TranslationResult BeginResize(TranslationArgs args)
         {
-            TranslationResult result = null;
-
             // Guarantees a trailing directory separator so folder and file names can be joined. An
             // empty FileDirectory makes Substring throw.
             if (!args.FileDirectory.Substring(args.FileDirectory.Length - 1, 1).Equals(Path.DirectorySeparatorChar.ToString()))
@@ -57,9 +55,7 @@ namespace BLL
                 args.FileDirectory += Path.DirectorySeparatorChar;
             }
 
-            result = ResizeImages(args);
-          
-            return result;
+            return ResizeImages(args);
         }
 
        
