@@ -104,7 +104,7 @@ namespace BLL
 
                 // Each file adds the same step, so the view sums steps to reach 100. With no files
                 // this divides by zero, but the loop never runs, so nothing is reported.
-                double percentage = Convert.ToDouble(100) / Convert.ToDouble(imgCount);
+                double percentage = 100.0 / imgCount;
 
                 for (int i = 0; i < imgCount; i++)
                 {
@@ -219,20 +219,18 @@ namespace BLL
         /// </summary>
         private int calculateOtherDimension(TranslationArgs args, int isrcImageW, int isrcImageH)
         {
-            double imageW = Convert.ToDouble(isrcImageW);
-            double imageH = Convert.ToDouble(isrcImageH);
+            double imageW = isrcImageW;
+            double imageH = isrcImageH;
             double aspect = imageW / imageH;
             double x = 0;
 
             if (args.Dimension == AspectDimension.HEIGHT)
             {
-                x = Convert.ToDouble(args.TargetHeight);
-                x = x * aspect;
+                x = args.TargetHeight * aspect;
             }
             else
             {
-                x = Convert.ToDouble(args.TargetWidth);
-                x = x / aspect;
+                x = args.TargetWidth / aspect;
             }
             return Convert.ToInt32(Math.Round(x, MidpointRounding.AwayFromZero));
         }
